@@ -1,0 +1,3 @@
+#:project src
+// Plays the COM client's part.
+new Talrelor.MassLynx.ConnInsight.CIHelpWrapper().SubmitRequest();
